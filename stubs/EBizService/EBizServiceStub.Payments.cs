@@ -35,7 +35,7 @@ namespace EBizService
             return recorded;
         }
 
-        Payment[] Select(IEnumerable<RecordedPayment> recorded, SearchFilter[] filters, int start, int limit, string sort) =>
+        Payment[] SearchPayments(IEnumerable<RecordedPayment> recorded, SearchFilter[] filters, int start, int limit, string sort) =>
             Search(recorded.Select(r => r.Payment), filters, start, limit, sort);
 
         public PaymentResponse AddPayment(SecurityToken securityToken, PaymentRequest payment)
@@ -79,7 +79,7 @@ namespace EBizService
         public Payment[] GetPayments(SecurityToken securityToken, string customerId, string customerInternalId, DateTime fromDateTime, DateTime toDateTime, int start, int limit, string sort)
         {
             Authorize(securityToken);
-            return Select(PaymentsOf(customerId, customerInternalId, fromDateTime, toDateTime), null, start, limit, sort);
+            return SearchPayments(PaymentsOf(customerId, customerInternalId, fromDateTime, toDateTime), null, start, limit, sort);
         }
 
         public int GetPaymentsCount(SecurityToken securityToken, string customerId, string customerInternalId, DateTime fromDateTime, DateTime toDateTime)
@@ -93,7 +93,7 @@ namespace EBizService
             Authorize(securityToken);
             var customer = Found(FindCustomer(customerId, customerInternalId));
             var invoice = Found(FindInvoice(customer.CustomerId, null, invoiceNumber, invoiceInternalId));
-            return Select(payments.Where(p => p.Payment.CustomerId == customer.CustomerId && p.Payment.InvoiceNumber == invoice.InvoiceNumber && InRange(p.Payment.DatePaid, fromDateTime, toDateTime)), null, start, limit, sort);
+            return SearchPayments(payments.Where(p => p.Payment.CustomerId == customer.CustomerId && p.Payment.InvoiceNumber == invoice.InvoiceNumber && InRange(p.Payment.DatePaid, fromDateTime, toDateTime)), null, start, limit, sort);
         }
 
         public Payment[] GetPaymentsByGatewayRefNum(SecurityToken securityToken, string refNum)
@@ -159,25 +159,25 @@ namespace EBizService
         public Payment[] SearchPaymentFormPendingPayments(SecurityToken securityToken, string customerId, DateTime fromDateTime, DateTime toDateTime, int start, int limit, string sort)
         {
             Authorize(securityToken);
-            return Select(FormPayments("PaymentForm", false, customerId, fromDateTime, toDateTime), null, start, limit, sort);
+            return SearchPayments(FormPayments("PaymentForm", false, customerId, fromDateTime, toDateTime), null, start, limit, sort);
         }
 
         public Payment[] SearchPaymentFormReceivedPayments(SecurityToken securityToken, string customerId, DateTime fromDateTime, DateTime toDateTime, int start, int limit, string sort)
         {
             Authorize(securityToken);
-            return Select(FormPayments("PaymentForm", true, customerId, fromDateTime, toDateTime), null, start, limit, sort);
+            return SearchPayments(FormPayments("PaymentForm", true, customerId, fromDateTime, toDateTime), null, start, limit, sort);
         }
 
         public Payment[] SearchEbizWebFormPendingPayments(SecurityToken securityToken, string customerId, DateTime fromPaymentRequestDateTime, DateTime toPaymentRequestDateTime, SearchFilter[] filters, int start, int limit, string sort)
         {
             Authorize(securityToken);
-            return Select(FormPayments("EbizWebForm", false, customerId, fromPaymentRequestDateTime, toPaymentRequestDateTime), filters, start, limit, sort);
+            return SearchPayments(FormPayments("EbizWebForm", false, customerId, fromPaymentRequestDateTime, toPaymentRequestDateTime), filters, start, limit, sort);
         }
 
         public Payment[] SearchEbizWebFormReceivedPayments(SecurityToken securityToken, string customerId, DateTime fromPaymentRequestDateTime, DateTime toPaymentRequestDateTime, SearchFilter[] filters, int start, int limit, string sort)
         {
             Authorize(securityToken);
-            return Select(FormPayments("EbizWebForm", true, customerId, fromPaymentRequestDateTime, toPaymentRequestDateTime), filters, start, limit, sort);
+            return SearchPayments(FormPayments("EbizWebForm", true, customerId, fromPaymentRequestDateTime, toPaymentRequestDateTime), filters, start, limit, sort);
         }
 
         RecordedPayment FormPayment(string kind, bool received, string paymentInternalId) =>
@@ -219,13 +219,16 @@ namespace EBizService
             return emailTemplates.Where(t => Is(templateInternalId, t.TemplateInternalId) && Is(templateName, t.TemplateName)).ToArray();
         }
 
+        bool OwnsProfile(Customer customer, string paymentMethodId) =>
+            profiles.TryGetValue(customer.CustomerToken, out var list) && list.Any(p => p.MethodID == paymentMethodId);
+
         static bool IsSchedule(string schedule) => Schedules.Contains((schedule ?? "").ToLowerInvariant());
 
         public string ScheduleRecurringPayment(SecurityToken securityToken, string customerInternalId, string paymentMethodProfileId, RecurringBilling recurringBilling)
         {
             Authorize(securityToken);
             var customer = Found(FindCustomer(null, customerInternalId));
-            if (!profiles.TryGetValue(customer.CustomerToken, out var list) || !list.Any(p => p.MethodID == paymentMethodProfileId))
+            if (!OwnsProfile(customer, paymentMethodProfileId))
                 throw new Exception("Payment method Not Found for this customer");
             if (!IsSchedule(recurringBilling.Schedule))
                 throw new Exception("Unknown schedule " + recurringBilling.Schedule);
@@ -262,8 +265,7 @@ namespace EBizService
             var schedule = schedules.FirstOrDefault(s => s.ScheduledPaymentInternalId == scheduledPaymentInternalId);
             if (schedule == null)
                 return Failure(new ModifyScheduledRecurringPaymentResponse(), "Not Found");
-            var customer = FindCustomer(null, schedule.CustomerInternalId);
-            if (!profiles.TryGetValue(customer.CustomerToken, out var list) || !list.Any(p => p.MethodID == paymentMethodProfileId))
+            if (!OwnsProfile(FindCustomer(null, schedule.CustomerInternalId), paymentMethodProfileId))
                 return Failure(new ModifyScheduledRecurringPaymentResponse(), "Payment method Not Found for this customer");
             schedule.PaymentMethodId = paymentMethodProfileId;
             return Success(new ModifyScheduledRecurringPaymentResponse());
@@ -318,7 +320,7 @@ namespace EBizService
             Authorize(securityToken);
             RecordDuePayments();
             var customer = string.IsNullOrEmpty(customerId) && string.IsNullOrEmpty(customerInternalId) ? null : Found(FindCustomer(customerId, customerInternalId));
-            return Select(payments.Where(p => p.Kind == "Recurring" && Is(scheduledPaymentInternalId, p.Payment.ScheduledPaymentInternalId)
+            return SearchPayments(payments.Where(p => p.Kind == "Recurring" && Is(scheduledPaymentInternalId, p.Payment.ScheduledPaymentInternalId)
                 && Is(customer?.CustomerId, p.Payment.CustomerId) && InRange(p.Payment.DatePaid, fromDateTime, toDateTime)), null, start, limit, sort);
         }
 
