@@ -242,11 +242,14 @@ namespace EBizService
             return schedule.ScheduledPaymentInternalId;
         }
 
+        RecurringBillingDetails FindSchedule(string scheduledPaymentInternalId) =>
+            schedules.FirstOrDefault(s => s.ScheduledPaymentInternalId == scheduledPaymentInternalId);
+
         public ModifyScheduledRecurringPaymentStatusResponse1 ModifyScheduledRecurringPaymentStatus(ModifyScheduledRecurringPaymentStatusRequest request)
         {
             Authorize(request.securityToken);
             var response = new ModifyScheduledRecurringPaymentStatusResponse();
-            var schedule = schedules.FirstOrDefault(s => s.ScheduledPaymentInternalId == request.scheduledPaymentInternalId);
+            var schedule = FindSchedule(request.scheduledPaymentInternalId);
             if (schedule == null)
                 Failure(response, "Not Found");
             else if (request.statusId == null || request.statusId < 0 || request.statusId >= ScheduleStatuses.Length)
@@ -262,7 +265,7 @@ namespace EBizService
         public ModifyScheduledRecurringPaymentResponse ModifyScheduledRecurringPayment_PaymentMethodProfile(SecurityToken securityToken, string scheduledPaymentInternalId, string paymentMethodProfileId)
         {
             Authorize(securityToken);
-            var schedule = schedules.FirstOrDefault(s => s.ScheduledPaymentInternalId == scheduledPaymentInternalId);
+            var schedule = FindSchedule(scheduledPaymentInternalId);
             if (schedule == null)
                 return Failure(new ModifyScheduledRecurringPaymentResponse(), "Not Found");
             if (!OwnsProfile(FindCustomer(null, schedule.CustomerInternalId), paymentMethodProfileId))
@@ -274,7 +277,7 @@ namespace EBizService
         public ModifyScheduledRecurringPaymentResponse ModifyScheduledRecurringPayment_RecurringBilling(SecurityToken securityToken, string scheduledPaymentInternalId, RecurringBilling recurringBilling)
         {
             Authorize(securityToken);
-            var schedule = schedules.FirstOrDefault(s => s.ScheduledPaymentInternalId == scheduledPaymentInternalId);
+            var schedule = FindSchedule(scheduledPaymentInternalId);
             if (schedule == null)
                 return Failure(new ModifyScheduledRecurringPaymentResponse(), "Not Found");
             if (!IsSchedule(recurringBilling.Schedule))
