@@ -222,6 +222,10 @@ namespace EBizService
         bool OwnsProfile(Customer customer, string paymentMethodId) =>
             profiles.TryGetValue(customer.CustomerToken, out var list) && list.Any(p => p.MethodID == paymentMethodId);
 
+        // A schedule given no Start starts today.
+        static DateTime StartOf(RecurringBilling recurringBilling) =>
+            recurringBilling.Start == default(DateTime) ? DateTime.Today : recurringBilling.Start;
+
         static bool IsSchedule(string schedule) => Schedules.Contains((schedule ?? "").ToLowerInvariant());
 
         public string ScheduleRecurringPayment(SecurityToken securityToken, string customerInternalId, string paymentMethodProfileId, RecurringBilling recurringBilling)
@@ -235,7 +239,7 @@ namespace EBizService
             var schedule = new RecurringBillingDetails
             {
                 ScheduledPaymentInternalId = NewId(), CustomerInternalId = customer.CustomerInternalId, CustomerId = customer.CustomerId,
-                Amount = recurringBilling.Amount ?? 0, Start = recurringBilling.Start, Schedule = recurringBilling.Schedule,
+                Amount = recurringBilling.Amount ?? 0, Start = StartOf(recurringBilling), Schedule = recurringBilling.Schedule,
                 PaymentMethodId = paymentMethodProfileId, ScheduleStatus = "Active"
             };
             schedules.Add(schedule);
@@ -283,7 +287,7 @@ namespace EBizService
             if (!IsSchedule(recurringBilling.Schedule))
                 return Failure(new ModifyScheduledRecurringPaymentResponse(), "Unknown schedule " + recurringBilling.Schedule);
             schedule.Amount = recurringBilling.Amount ?? 0;
-            schedule.Start = recurringBilling.Start;
+            schedule.Start = StartOf(recurringBilling);
             schedule.Schedule = recurringBilling.Schedule;
             return Success(new ModifyScheduledRecurringPaymentResponse());
         }

@@ -145,12 +145,16 @@ namespace EBizService
             }
             else if (command == "void")
             {
+                if (original.Status == "Settled")
+                    return Error("A settled transaction cannot be voided");
                 if (original.Status == "Authorized")
                     original.Response.BatchRefNum = null;
                 original.Status = "Voided";
             }
             else
             {
+                if (original.TransactionType == "Credit" || original.Status != "Pending Settlement" && original.Status != "Settled")
+                    return Error("Only a charged sale can be refunded");
                 double amount = tran.Details?.Amount > 0 ? tran.Details.Amount : original.Details.Amount;
                 var credit = Approved((++lastRefNum).ToString(CultureInfo.InvariantCulture), amount);
                 transactions.Add(new TransactionObject { Response = credit, Details = new TransactionDetail { Amount = amount }, Status = "Pending Settlement", TransactionType = "Credit" });

@@ -5,6 +5,7 @@ namespace EBizService
     using System;
     using System.ServiceModel.Channels;
     using System.Text;
+    using System.Threading;
     using Microsoft.AspNetCore.Builder;
     using Microsoft.AspNetCore.Hosting;
     using Microsoft.AspNetCore.Http;
@@ -24,6 +25,14 @@ namespace EBizService
             builder.Services.AddHttpContextAccessor();
             builder.Services.AddSingleton<EBizServiceStub>();
             var app = builder.Build();
+            // The records are kept in plain lists, so requests are served one at a time.
+            var oneAtATime = new SemaphoreSlim(1);
+            app.Use(async (context, next) =>
+            {
+                await oneAtATime.WaitAsync();
+                try { await next(); }
+                finally { oneAtATime.Release(); }
+            });
             ((IApplicationBuilder)app).UseSoapEndpoint<EBizServiceStub>("/eBizService.svc",
                 new SoapEncoderOptions { MessageVersion = MessageVersion.Soap11, WriteEncoding = Encoding.UTF8 }, SoapSerializer.XmlSerializer);
             app.MapGet("/pay/{id}", (string id, EBizServiceStub service) =>

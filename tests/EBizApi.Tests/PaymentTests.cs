@@ -100,6 +100,10 @@ namespace EBizApi.Tests
 
             Assert.Equal("Success", f.Client.MarkRecurringPaymentAsApplied(f.Token, "INV-R1", due[0].PaymentInternalId).Status);
             Assert.Equal("INV-R1", f.Client.SearchRecurringPayments(f.Token, id, null, null, DateTime.Today.AddDays(-7), To, 0, 0, "DatePaid")[0].InvoiceNumber);
+
+            var noStart = f.Client.ScheduleRecurringPayment(f.Token, customer.CustomerInternalId, method, new RecurringBilling { Amount = 5m, Schedule = "annually" });
+            var first = Assert.Single(f.Client.SearchRecurringPayments(f.Token, noStart, null, null, DateTime.MinValue, To, 0, 0, null));
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-ddTHH:mm:ss"), first.DatePaid);
         }
 
         [Fact]

@@ -123,6 +123,7 @@ namespace EBizApi.Tests
             Assert.True(f.Client.CloseBatch(f.Token, batch));
             Assert.Equal(new[] { "Settled", "Settled", "Settled", "Voided" }, f.Client.GetBatchTransactions(f.Token, batch).Select(t => t.Status).OrderBy(s => s));
             Assert.False(f.Client.CloseBatch(f.Token, batch));
+            Assert.Equal("E", Run("void", 0, refNum: first.RefNum).ResultCode);
 
             var open = f.Client.SearchBatches(f.Token, new[] { new SearchFilter { FieldName = "Status", ComparisonOperator = "eq", FieldValue = "open" } }, true, false, "0", "0", null);
             Assert.Equal(Run("sale", 1).BatchRefNum, Assert.Single(open.Batches).BatchRefNum);
@@ -137,6 +138,10 @@ namespace EBizApi.Tests
 
             Assert.Equal("E", Run("capture", 0, refNum: "999999").ResultCode);
             Assert.Equal("E", Run("void", 0, refNum: "999999").ResultCode);
+            var voided = Run("sale", 10);
+            Run("void", 0, refNum: voided.RefNum);
+            Assert.Equal("E", Run("refund", 0, refNum: voided.RefNum).ResultCode);
+            Assert.Equal("E", Run("refund", 0, refNum: Run("authonly", 10).RefNum).ResultCode);
             Assert.Equal("E", Run("credit", 10).ResultCode);
         }
 
