@@ -122,6 +122,8 @@ namespace EBizService
             return response;
         }
 
+        TransactionObject FindTransaction(string refNum) => transactions.FirstOrDefault(t => t.Response.RefNum == refNum);
+
         public TransactionResponse runTransaction(SecurityToken securityToken, TransactionRequestObject tran)
         {
             Authorize(securityToken);
@@ -133,7 +135,7 @@ namespace EBizService
             }
             if (command != "capture" && command != "void" && command != "refund")
                 return Error("Unknown command " + tran.Command);
-            var original = transactions.FirstOrDefault(t => t.Response.RefNum == tran.RefNum);
+            var original = FindTransaction(tran.RefNum);
             if (original == null)
                 return Error("Transaction Not Found");
             if (command == "capture")
@@ -178,7 +180,7 @@ namespace EBizService
         public TransactionObject GetTransactionDetails(SecurityToken securityToken, string transactionRefNum)
         {
             Authorize(securityToken);
-            return Found(transactions.FirstOrDefault(t => t.Response.RefNum == transactionRefNum));
+            return Found(FindTransaction(transactionRefNum));
         }
 
         static int ToInt(string value) => int.TryParse(value, out var n) ? n : 0;
@@ -214,7 +216,7 @@ namespace EBizService
         public EmailReceiptResponse EmailReceipt(SecurityToken securityToken, string transactionRefNum, string receiptRefNum, string receiptName, string emailAddress)
         {
             Authorize(securityToken);
-            if (!transactions.Any(t => t.Response.RefNum == transactionRefNum))
+            if (FindTransaction(transactionRefNum) == null)
                 return Failure(new EmailReceiptResponse(), "Transaction Not Found");
             if (FindReceipt(receiptRefNum, receiptName) == null)
                 return Failure(new EmailReceiptResponse(), "Receipt Not Found");
